@@ -1041,6 +1041,11 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 		}
 		
+		public void AdditionalDataToWykres(Wykres wykres, int pacjentId, int numerCiazy, string key)
+		{
+			AdditionalDataToWykres(wykres, pacjentId, numerCiazy, key, -1);
+		}
+		
 		public void AdditionalDataToWykres(Wykres wykres, int pacjentId, int numerCiazy, string key, int rodzajWaga)
 		{
 			ArrayList li = null;

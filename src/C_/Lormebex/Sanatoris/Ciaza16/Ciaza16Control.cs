@@ -336,6 +336,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			TCDSuma.Offset(SumaTCF);
 			SumaTCF = FunHelp.sumaWeek(Page2.FLPanel);
 			TCDSuma.Offset(SumaTCF);
+			Page2.SredniWiekCiazy.Text = TCDSuma.Y == 0 ? "" : TCDSuma.X / TCDSuma.Y / 7 + " + " + TCDSuma.X / TCDSuma.Y % 7;
 
 		}
 
