@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.Windows.Forms;
 using Lormebex.Common;
 using Lormebex.Printing;
@@ -24,6 +25,7 @@ namespace Lormebex
 			// strony w zakładkach wewnątrz kontrolki modułu (strony szukają jej jako rodzica)
 			Zakladki = new TabControl();
 			Zakladki.Dock = DockStyle.Fill;
+			Zakladki.Multiline = true;
 			Control[] pages = ((IAbstractControl)control).GetPages();
 			string[] names = ((IAbstractControl)control).GetNames();
 			for (int i = 0; i < pages.Length; i++)
@@ -48,7 +50,7 @@ namespace Lormebex
 			Controls.Add(control);
 			Controls.Add(podglad);
 			Text = Module.ToString();
-			Size = new System.Drawing.Size(760, 720);
+			Size = new Size(900, 760);
 		}
 
 		/// <summary>Dane pacjentki z bazy; zwraca tabelę numer ciąży -> data ostatniej miesiączki z jej wcześniejszych badań.</summary>
@@ -71,11 +73,33 @@ namespace Lormebex
 			return om;
 		}
 
+		/// <summary>
+		/// Podgląd wydruku: strony raportu (A4, marginesy 2,5 cm) jako obrazy. Własny, bo PrintPreviewDialog
+		/// pod Mono wymaga zainstalowanej drukarki.
+		/// </summary>
 		private void Podglad_Click(object sender, EventArgs e)
 		{
 			Module.GetData();
-			PrintPreviewDialog podglad = new PrintPreviewDialog();
-			podglad.Document = Module.Data.FillRender(new Render()).CreateDocument();
+			Render render = Module.Data.FillRender(new Render());
+			Form podglad = new Form();
+			podglad.Text = "Podgląd wydruku";
+			podglad.AutoScroll = true;
+			podglad.Size = new Size(880, 760);
+			bool dalej = true;
+			for (int y = 0; dalej; y += 1179)
+			{
+				Bitmap strona = new Bitmap(827, 1169);
+				using (Graphics g = Graphics.FromImage(strona))
+				{
+					g.Clear(Color.White);
+					dalej = render.PrintPage(g, new RectangleF(98, 98, 631, 973));
+				}
+				PictureBox obraz = new PictureBox();
+				obraz.Image = strona;
+				obraz.Size = strona.Size;
+				obraz.Location = new Point(10, y + 10);
+				podglad.Controls.Add(obraz);
+			}
 			podglad.ShowDialog(this);
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Text;
 
 namespace Lormebex.Printing
@@ -182,21 +181,6 @@ namespace Lormebex.Printing
 			}
 			Przewin();
 			return false;
-		}
-
-		/// <summary>Dokument do podglądu i wydruku.</summary>
-		public PrintDocument CreateDocument()
-		{
-			PrintDocument dokument = new PrintDocument();
-			dokument.BeginPrint += delegate(object sender, PrintEventArgs e)
-			{
-				Przewin();
-			};
-			dokument.PrintPage += delegate(object sender, PrintPageEventArgs e)
-			{
-				e.HasMorePages = PrintPage(e.Graphics, e.MarginBounds);
-			};
-			return dokument;
 		}
 
 		/// <summary>Następny wydruk zacznie od początku.</summary>
