@@ -155,7 +155,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				Section("Płeć");
 				val = GetInt(PLEC_KEY);
-				if (val != 0)
+				if (val > 1)
 					Item(render, Strings.GetString(val, PLEC));
 			}
 
