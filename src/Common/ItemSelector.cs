@@ -56,6 +56,7 @@ namespace Lormebex.Common
 			// 
 			// prevButton
 			// 
+			this.prevButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.prevButton.Location = new System.Drawing.Point(112, 0);
 			this.prevButton.Name = "prevButton";
 			this.prevButton.Size = new System.Drawing.Size(24, 16);
@@ -65,6 +66,7 @@ namespace Lormebex.Common
 			// 
 			// nextButton
 			// 
+			this.nextButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.nextButton.Location = new System.Drawing.Point(136, 0);
 			this.nextButton.Name = "nextButton";
 			this.nextButton.Size = new System.Drawing.Size(24, 16);
@@ -74,6 +76,7 @@ namespace Lormebex.Common
 			// 
 			// plusButton
 			// 
+			this.plusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.plusButton.Location = new System.Drawing.Point(160, 0);
 			this.plusButton.Name = "plusButton";
 			this.plusButton.Size = new System.Drawing.Size(24, 16);
@@ -83,6 +86,7 @@ namespace Lormebex.Common
 			// 
 			// minusButton
 			// 
+			this.minusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F);
 			this.minusButton.Location = new System.Drawing.Point(184, 0);
 			this.minusButton.Name = "minusButton";
 			this.minusButton.Size = new System.Drawing.Size(24, 16);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Lormebex.Ciaza.Ciaza16;
@@ -54,6 +55,27 @@ namespace Lormebex.Tests
 				Assert.All(selektory, s => Assert.Equal(1, s.CurrentItem));
 				okno.Module.GetData();
 				Assert.Equal(48, Bpd(okno, 1));
+			}
+		}
+
+		// przyciski selektora (16 px wysokości) muszą pokazać "<", ">", "+", "-" także pod Mono
+		[Fact]
+		public void PrzyciskiSelektoraMajaNapisy()
+		{
+			using (MainForm okno = Okno.Nowe())
+			{
+				okno.Show();
+				foreach (Button b in Okno.Kontrolka(okno).Page2.PlodSelector.Controls.OfType<Button>())
+					using (Bitmap obraz = new Bitmap(b.Width, b.Height))
+					{
+						b.DrawToBitmap(obraz, new Rectangle(0, 0, b.Width, b.Height));
+						Color tlo = obraz.GetPixel(b.Width / 2, 3);
+						bool napis = false;
+						for (int x = 3; x < b.Width - 3; x++)
+							for (int y = 3; y < b.Height - 3; y++)
+								napis |= obraz.GetPixel(x, y) != tlo;
+						Assert.True(napis, b.Text);
+					}
 			}
 		}
 
