@@ -1532,7 +1532,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.groupBoxNowe.Controls.Add(this.SerceAVSD);
 			this.groupBoxNowe.Controls.Add(this.SerceVSDPanel);
 			this.groupBoxNowe.Controls.Add(this.SerceVSD);
-			this.groupBoxNowe.Enabled = false;
+			this.groupBoxNowe.Enabled = true;
 			this.groupBoxNowe.Location = new System.Drawing.Point(6, 20);
 			this.groupBoxNowe.Name = "groupBoxNowe";
 			this.groupBoxNowe.Size = new System.Drawing.Size(631, 1218);

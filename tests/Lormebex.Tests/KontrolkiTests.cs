@@ -100,6 +100,13 @@ namespace Lormebex.Tests
 				Assert.Equal("3 mm", vsd.TextValue1);
 				Assert.Equal("mięśniowy/mały", vsd.TextValue2);
 			}
+
+			// strona otwarta z odznaczonym "nie do oceny": wady serca da się wpisać
+			using (Page3a serce = new Page3a())
+			{
+				Assert.False(serce.checkBoxNieocenionoGC.Checked);
+				Assert.True(serce.groupBoxNowe.Enabled);
+			}
 		}
 
 		// BPD przyjmuje ułamki, akcja serca (ASP) tylko liczby całkowite
