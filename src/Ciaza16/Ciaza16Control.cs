@@ -65,43 +65,43 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page1.OnObliczWiek +=new OnObliczWiek(Page1_OnObliczWiek);
 			Page1.CiazaNumerChanged +=new CiazaNumerChanged(Page1_CiazaNumerChanged);
 			Page1.NieznanaDataChanged +=new NieznanaDataChanged(Page1_NieznanaDataChanged);
-			Page2.BPD.TextChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox5.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox6.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox7.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox8.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox9.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox10.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox12.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox4.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox15.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox16.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox17.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox18.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox19.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox20.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox21.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox24.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox25.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox26.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox27.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox28.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox29.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox30.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.checkBox31.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
+			Page2.BPD.TextChanged += new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox5.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox6.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox7.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox8.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox9.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox10.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox12.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox4.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox15.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox16.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox17.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox18.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox19.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox20.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox21.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox24.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox25.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox26.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox27.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox28.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox29.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox30.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.checkBox31.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
 			
 
-			PageAC2.checkBox20.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox21.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox22.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox3.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox5.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
-			PageAC2.checkBox6.CheckedChanged +=new EventHandler(checkBox5_CheckedChanged);
+			PageAC2.checkBox20.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			PageAC2.checkBox21.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			PageAC2.checkBox22.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			PageAC2.checkBox3.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			PageAC2.checkBox5.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			PageAC2.checkBox6.CheckedChanged +=new EventHandler(ObliczSredniWiekCiazy);
 
-			Page1.WiekCiazowy.TextChanged += new EventHandler(checkBox5_CheckedChanged);
-			Page2.HC.TextChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.AC.TextChanged +=new EventHandler(checkBox5_CheckedChanged);
-			Page2.FL.TextChanged +=new EventHandler(checkBox5_CheckedChanged);
+			Page1.WiekCiazowy.TextChanged += new EventHandler(ObliczSredniWiekCiazy);
+			Page2.HC.TextChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.AC.TextChanged +=new EventHandler(ObliczSredniWiekCiazy);
+			Page2.FL.TextChanged +=new EventHandler(ObliczSredniWiekCiazy);
 
 			Page1.Load +=new EventHandler(Page1_Load);
 			Page1.groupBoxOpcjeBadania.Visible = true;
@@ -125,7 +125,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			PageAC2.CiazaMnoga = ciazaMnoga; 
 		
 		
-			int itemNr = itemSel.CurrentItem;
 			while ((itemSel.MaxItems > 1) && (!ciazaMnoga))
 			{
 				itemSel.CurrentItem = itemSel.MaxItems;
@@ -173,8 +172,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 			if (dataBadania.Year - dataUrodzenia.Year <=1)
 			{
-				wiekPacjent =
-                    (int)1;
+				wiekPacjent = 1;
 
 			}
 			else
@@ -233,39 +231,35 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private void Page1_OnObliczWiek(Page1 page1)
 		{
-			Ciaza16Control ctrl = this;
-			if (ctrl != null)
+			// zmiana tytułów wykresu RISK 
+			Page4 page4 = Page4;
+			if (page4 != null)
 			{
-				// zmiana tytułów wykresu RISK 
-				Page4 page4 = ctrl.Page4;
-				if (page4 != null)
+				if (page1.Weeks <22)
 				{
-					if (page1.Weeks <22)
-					{
-						page4.WykresRiskPoronCheck.Text ="Ryzyko poronienia %/długość szyjki macicy (mm)";
-						page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
-					}
-					else
-					{
-						page4.WykresRiskPoronCheck.Text ="Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
-				
-					}
+					page4.WykresRiskPoronCheck.Text ="Ryzyko poronienia %/długość szyjki macicy (mm)";
+					page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
+				}
+				else
+				{
+					page4.WykresRiskPoronCheck.Text ="Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
 			
-				}		
-				Page5 page5 = ctrl.Page5;
-				if (page5 != null)
-				{
-					SetXValues(page5.WykresBPD, page1.Weeks);
-					SetXValues(page5.WykresHC, page1.Weeks);
-					SetXValues(page5.WykresAC, page1.Weeks);
-					SetXValues(page5.WykresFL, page1.Weeks);
-					SetXValues(page5.WykresPI, page1.Weeks);
-					SetXValues(page5.WykresWaga, page1.Weeks);
-					SetXValues(page5.WykresPIL, page1.Weeks);
-					SetXValues(page5.WykresPIR, page1.Weeks);
-					SetXValues(page5.WykresPISR, page1.Weeks);
-				}			
-			}
+				}
+		
+			}		
+			Page5 page5 = Page5;
+			if (page5 != null)
+			{
+				SetXValues(page5.WykresBPD, page1.Weeks);
+				SetXValues(page5.WykresHC, page1.Weeks);
+				SetXValues(page5.WykresAC, page1.Weeks);
+				SetXValues(page5.WykresFL, page1.Weeks);
+				SetXValues(page5.WykresPI, page1.Weeks);
+				SetXValues(page5.WykresWaga, page1.Weeks);
+				SetXValues(page5.WykresPIL, page1.Weeks);
+				SetXValues(page5.WykresPIR, page1.Weeks);
+				SetXValues(page5.WykresPISR, page1.Weeks);
+			}			
 		}
 		private void SetXValues(Lormebex.Wykresy.Wykres wykres, double val)
 		{
@@ -279,25 +273,21 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private void Page1_CiazaNumerChanged(Ciaza16.Page1 page1)
 		{
-			Ciaza16Control ctrl = this;
-			if (ctrl != null)
+			if (page1.nrCiazy2DataMiesiaczki != null)
 			{
-				if (page1.nrCiazy2DataMiesiaczki != null)
+				int ciazaNr = Convert.ToInt32 (page1.CiazaNumer.Value);
+				if (page1.nrCiazy2DataMiesiaczki.ContainsKey(ciazaNr))
+					if ((DateTime.Now - (DateTime) page1.nrCiazy2DataMiesiaczki[ciazaNr]).TotalDays < 300)
 				{
-					int ciazaNr = Convert.ToInt32 (page1.CiazaNumer.Value);
-					if (page1.nrCiazy2DataMiesiaczki.ContainsKey(ciazaNr))
-						if ((DateTime.Now - (DateTime) page1.nrCiazy2DataMiesiaczki[ciazaNr]).TotalDays < 300)
-					{
-						page1.OstatniaMiesiaczka.Value =
-							(DateTime) page1.nrCiazy2DataMiesiaczki[ciazaNr];
-
-					}
+					page1.OstatniaMiesiaczka.Value =
+						(DateTime) page1.nrCiazy2DataMiesiaczki[ciazaNr];
 
 				}
-                ctrl.data.LoadAdditionalData(DataManager.Instance);
-			
-				ctrl.UpdateExtraPoints();
+
 			}
+			data.LoadAdditionalData(DataManager.Instance);
+		
+			UpdateExtraPoints();
 		}
 
 
@@ -326,17 +316,14 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		}
 
-		private void checkBox5_CheckedChanged(object sender, EventArgs e)
+		private void ObliczSredniWiekCiazy(object sender, EventArgs e)
 		{
 			
-			Point TCDSuma = FunHelp.sumaWeek(Page2.BPDPanel);
-			Point sumaTCA = FunHelp.sumaWeek (Page2.ACPanel);
-			TCDSuma.Offset(sumaTCA);
-			Point SumaTCF = FunHelp.sumaWeek (Page2.HCPanel);
-			TCDSuma.Offset(SumaTCF);
-			SumaTCF = FunHelp.sumaWeek(Page2.FLPanel);
-			TCDSuma.Offset(SumaTCF);
-			Page2.SredniWiekCiazy.Text = TCDSuma.Y == 0 ? "" : TCDSuma.X / TCDSuma.Y / 7 + " + " + TCDSuma.X / TCDSuma.Y % 7;
+			Point suma = FunHelp.sumaWeek(Page2.BPDPanel);
+			suma.Offset(FunHelp.sumaWeek(Page2.ACPanel));
+			suma.Offset(FunHelp.sumaWeek(Page2.HCPanel));
+			suma.Offset(FunHelp.sumaWeek(Page2.FLPanel));
+			Page2.SredniWiekCiazy.Text = suma.Y == 0 ? "" : suma.X / suma.Y / 7 + " + " + suma.X / suma.Y % 7;
 
 		}
 
