@@ -27,16 +27,16 @@ namespace Lormebex.Ciaza.Ciaza16
                 {
                     Hashtable h = (Hashtable)val;
 
-                    int liczbaDni = 1;
+                    int ostatniNumerCiazy = 1;
                     foreach (Int32 key in h.Keys)
                     {
-                        if (key > liczbaDni) liczbaDni = key;
+                        if (key > ostatniNumerCiazy) ostatniNumerCiazy = key;
                     }
 
                     if (propName == "om") ((Ciaza16Control)control).Page1.nrCiazy2DataMiesiaczki = h;
 
                     ((Ciaza16Control)control).Page1.CiazaNumer.UpButton();
-                    ((Ciaza16Control)control).Page1.CiazaNumer.Value = Math.Max(((Ciaza16Control)control).Page1.CiazaNumer.Value - 1, liczbaDni);
+                    ((Ciaza16Control)control).Page1.CiazaNumer.Value = Math.Max(((Ciaza16Control)control).Page1.CiazaNumer.Value - 1, ostatniNumerCiazy);
 
                     if (h.Count == 0)
                         PodpowiedzRok(((Ciaza16Control)control).Page1);
@@ -50,25 +50,24 @@ namespace Lormebex.Ciaza.Ciaza16
         /// <param name="p1">Page1</param>
         private void PodpowiedzRok(Page1 p1)
         {
-            DateTime dataBden = p1.Opis.DataBadania.Value;
+            DateTime dataBadania = p1.Opis.DataBadania.Value;
             DateTime dataMiesiaczki = p1.OstatniaMiesiaczka.Value;
 
-            DateTime data2000 = new DateTime(2000, dataBden.Month, dataBden.Day);
             DateTime omData2000 = new DateTime(2000, dataMiesiaczki.Month, dataMiesiaczki.Day);
 
-            if (dataBden < p1.OstatniaMiesiaczka.Value.AddSeconds(-30))
+            if (dataBadania < p1.OstatniaMiesiaczka.Value.AddSeconds(-30))
             {
-                if (p1.OstatniaMiesiaczka.Value.Year != dataBden.Year - 1)
+                if (p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
                 {
-                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBden.Year - 1, omData2000.Month, omData2000.Day);
+                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBadania.Year - 1, omData2000.Month, omData2000.Day);
                     p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
                 }
             }
-            else if (dataBden.Year - 1 > p1.OstatniaMiesiaczka.Value.Year)
+            else if (dataBadania.Year - 1 > p1.OstatniaMiesiaczka.Value.Year)
             {
-                if (p1.OstatniaMiesiaczka.Value.Year != dataBden.Year - 1)
+                if (p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
                 {
-                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBden.Year - 1, omData2000.Month, omData2000.Day);
+                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBadania.Year - 1, omData2000.Month, omData2000.Day);
                     p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
                 }
             }
@@ -95,16 +94,15 @@ namespace Lormebex.Ciaza.Ciaza16
             Ciaza16Control c = (Ciaza16Control)control;
             this.data.SetData(new System.Windows.Forms.Control[] { c, c.Page1, c.Page2, c.PageSB, c.Page3a, c.Page4, c.Page5, c.PageAC2, c.PageSuma });
 
-            DateTime om = (DateTime)data[CiazaDataModule.OM_KEY];
             double wiek = c.Page1.Weeks;
             
             DataList plody = (DataList)data[Ciaza16DataModule.PLODY_KEY];
 
 
-            plody.SetWykres(c.Page5.WykresBPD, (double)wiek, PlodDataModule.BPD_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresAC, (double)wiek, PlodDataModule.AC_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresHC, (double)wiek, PlodDataModule.HC_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresFL, (double)wiek, PlodDataModule.FL_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresBPD, wiek, PlodDataModule.BPD_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresAC, wiek, PlodDataModule.AC_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresHC, wiek, PlodDataModule.HC_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresFL, wiek, PlodDataModule.FL_KEY, "Płód");
 
             c.Page5.WykresPI.ClearPoints();
             c.Page5.WykresPIL.ClearPoints();
@@ -124,14 +122,14 @@ namespace Lormebex.Ciaza.Ciaza16
             if (wt == 3) weight = PlodDataModule.MASA_HADLOCK1_KEY;
             if (wt == 4) weight = PlodDataModule.MASA_HADLOCK2_KEY;
             if (wt == 5) weight = PlodDataModule.MASA_HADLOCK3_KEY;
-            plody.SetWykres(c.Page5.WykresWaga, (double)wiek, weight, "Płód");
-            plody.SetWykres(c.Page5.WykresPI, (double)wiek, PlodDataModule.PEPOWINA_PI_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresPIL, (double)wiek, PlodDataModule.LEWA_PI_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresPIR, (double)wiek, PlodDataModule.PRAWA_PI_KEY, "Płód");
-            plody.SetWykres(c.Page5.WykresPISR, (double)wiek, PlodDataModule.SRODKOWA_PI_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresWaga, wiek, weight, "Płód");
+            plody.SetWykres(c.Page5.WykresPI, wiek, PlodDataModule.PEPOWINA_PI_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresPIL, wiek, PlodDataModule.LEWA_PI_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresPIR, wiek, PlodDataModule.PRAWA_PI_KEY, "Płód");
+            plody.SetWykres(c.Page5.WykresPISR, wiek, PlodDataModule.SRODKOWA_PI_KEY, "Płód");
 
             double dl = data.GetDouble(Ciaza16DataModule.DLUGOSC_KEY);
-            double risk = c.Page4.WykresRISK.getVal((double)dl);
+            double risk = c.Page4.WykresRISK.getVal(dl);
 
             c.Page4.WykresRISK.InsertPoint(new PointF((float)dl, (float)risk), "Ryzyko", 0);
 
