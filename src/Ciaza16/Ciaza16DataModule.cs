@@ -153,10 +153,10 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 			if (control is SBPage1)
 			{
-				SBPage1 page1 = (SBPage1) control;
-				this.GetChildData(PLODY_KEY, page1, page1.PlodSelector);
-				this.GetChildData(LOZYSKA_KEY, page1.Kosmowka, page1.KosmowkaSelector);
-				this[CIAZA_MNOGA] = page1.CiazaMnoga;
+				SBPage1 sbpage1 = (SBPage1) control;
+				this.GetChildData(PLODY_KEY, sbpage1, sbpage1.PlodSelector);
+				this.GetChildData(LOZYSKA_KEY, sbpage1.Kosmowka, sbpage1.KosmowkaSelector);
+				this[CIAZA_MNOGA] = sbpage1.CiazaMnoga;
 			}
 			if (control is Page3a)
 			{
@@ -165,16 +165,16 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 			if (control is Page4)
 			{
-				Page4 Page4 = (Page4) control;
-				this[DLUGOSC_KEY] = Page4.DlugoscSzyjki.DoubleValue;
-				this[SZEROKOSC_KEY] = Page4.SzerokoscKanalu.DoubleValue;
-				this[KOMENTARZ_SZYJKI_KEY] = Page4.KomentarzSzyjki.Text;
-				this[KOMENTARZ_KEY] = Page4.Komentarz.Text;
-				this[ENABLED_DATA_KEY] = this.GetCheckBoxData(Page4);
-				this.GetChildData(PLODY_KEY, Page4.PrzeplywyPlodu, Page4.PrzeplywyPlodu.PrzeplywySelector);
-				this[GLOWICATV_KEY] = this.GetRadioData(Page4.DlugocSzyjkiGroup);
-				this[UKM_KEY] = Page4.UKM.Text;
-				this[RISK_WYKRES_KEY] = Page4.WykresRiskPoronCheck.Checked;
+				Page4 page4 = (Page4) control;
+				this[DLUGOSC_KEY] = page4.DlugoscSzyjki.DoubleValue;
+				this[SZEROKOSC_KEY] = page4.SzerokoscKanalu.DoubleValue;
+				this[KOMENTARZ_SZYJKI_KEY] = page4.KomentarzSzyjki.Text;
+				this[KOMENTARZ_KEY] = page4.Komentarz.Text;
+				this[ENABLED_DATA_KEY] = this.GetCheckBoxData(page4);
+				this.GetChildData(PLODY_KEY, page4.PrzeplywyPlodu, page4.PrzeplywyPlodu.PrzeplywySelector);
+				this[GLOWICATV_KEY] = this.GetRadioData(page4.DlugocSzyjkiGroup);
+				this[UKM_KEY] = page4.UKM.Text;
+				this[RISK_WYKRES_KEY] = page4.WykresRiskPoronCheck.Checked;
 			}
 			if (control is Page5)
 			{
@@ -226,9 +226,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 			if (control is SBPage1)
 			{
-				SBPage1 Page1 = (SBPage1) control;
-				this.SetChildData(PLODY_KEY, Page1, Page1.PlodSelector);
-				this.SetChildData(LOZYSKA_KEY, Page1.Kosmowka, Page1.KosmowkaSelector);
+				SBPage1 sbpage1 = (SBPage1) control;
+				this.SetChildData(PLODY_KEY, sbpage1, sbpage1.PlodSelector);
+				this.SetChildData(LOZYSKA_KEY, sbpage1.Kosmowka, sbpage1.KosmowkaSelector);
 			}
 			if (control is Page3a)
 			{
@@ -598,10 +598,10 @@ namespace Lormebex.Ciaza.Ciaza16
 
 			DataList pdl = (DataList) data[PLODY_KEY];
 
-			PointF others = FunHelp.getWeekDayFromTextPlus((string) GetString(WIEK_CIAZOWY_KEY));
-			int days = (int)(others.Y + others.X*7);
+			PointF wiekCiazy = FunHelp.getWeekDayFromTextPlus(GetString(WIEK_CIAZOWY_KEY));
+			int days = (int)(wiekCiazy.Y + wiekCiazy.X*7);
 			double days_f = days / 7;
-			days %= 7;;
+			days %= 7;
 			days_f += days / 7.0;
 			Wykres wy = null;
 
@@ -609,9 +609,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				wy = new BPDWykres(0.5f, 0.25f);
 				pdl.SetWykres(wy, days_f, PlodDataModule.BPD_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, PlodDataModule.BPD_KEY, -1);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, PlodDataModule.BPD_KEY, -1);
 				wy.Druk();
 				charts.Add(wy);
 			}
@@ -619,9 +619,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				wy = new ACWykres(0.5f, 0.25f);
 				pdl.SetWykres(wy, days_f, PlodDataModule.AC_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, PlodDataModule.AC_KEY, -1);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, PlodDataModule.AC_KEY, -1);
 				wy.Druk();
 				charts.Add(wy);
 			}
@@ -629,9 +629,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				wy = new HCWykres(0.5f, 0.25f);
 				pdl.SetWykres(wy, days_f, PlodDataModule.HC_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, PlodDataModule.HC_KEY, -1);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, PlodDataModule.HC_KEY, -1);
 				wy.Druk();
 				charts.Add(wy);
 			}
@@ -639,9 +639,9 @@ namespace Lormebex.Ciaza.Ciaza16
 			{
 				wy = new FLWykres(0.5f, 0.25f);
 				pdl.SetWykres(wy, days_f, PlodDataModule.FL_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, PlodDataModule.FL_KEY, -1);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, PlodDataModule.FL_KEY, -1);
 				wy.Druk();
 				charts.Add(wy);
 			}
@@ -686,48 +686,48 @@ namespace Lormebex.Ciaza.Ciaza16
 					insert = PlodDataModule.MASA_HADLOCK3_KEY;
 					wy.Tytul += " (Hadlock 3)";
 				}
-				pdl.SetWykres(wy, (float) days_f, insert, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				pdl.SetWykres(wy, days_f, insert, StringTables.PrintResourceManager.GetString("Print_Fetus"));
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, "", rodzajWaga);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, "", rodzajWaga);
 				wy.Druk();
 				charts.Add(wy);
 			}
 			if (GetBool(PI_WYKRES_KEY))
 			{
 				wy = new PIWykres(0.5f, 0.25f);
-				((DataList)this[PLODY_KEY]).SetWykres(wy, (float) days_f, PlodDataModule.PEPOWINA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
-				DaneOsoboweDataModule a =  (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
+				((DataList)this[PLODY_KEY]).SetWykres(wy, days_f, PlodDataModule.PEPOWINA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
+				DaneOsoboweDataModule daneOsobowe = (DaneOsoboweDataModule) this[MainDataModule.DANE_OSOBOWE_KEY];
 				int numer_ciazy = (int) this[NUMER_CIAZY];
-				AdditionalDataToWykres(wy, a.ID, numer_ciazy, PlodDataModule.PEPOWINA_PI_KEY, -1);
+				AdditionalDataToWykres(wy, daneOsobowe.ID, numer_ciazy, PlodDataModule.PEPOWINA_PI_KEY, -1);
 				wy.Druk();
 				charts.Add(wy);
 			}
 			if (GetBool(PI_PRAWY_WYKRES_KEY))
 			{
 				wy = new PIRWykres(0.5f, 0.25f);
-				((DataList)this[PLODY_KEY]).SetWykres(wy, (float) days_f, PlodDataModule.PRAWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
+				((DataList)this[PLODY_KEY]).SetWykres(wy, days_f, PlodDataModule.PRAWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
 				wy.Druk();
 				charts.Add(wy);
 			}
 			if (GetBool(PI_LEWY_WYKRES_KEY))
 			{
 				wy = new PILWykres(0.5f, 0.25f);
-				((DataList)this[PLODY_KEY]).SetWykres(wy, (float) days_f, PlodDataModule.LEWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
+				((DataList)this[PLODY_KEY]).SetWykres(wy, days_f, PlodDataModule.LEWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
 				wy.Druk();
 				charts.Add(wy);
 			}
 			if (GetBool(PI_SROD_WYKRES_KEY))
 			{
 				wy = new PISRWykres(0.5f, 0.25f);
-				((DataList)this[PLODY_KEY]).SetWykres (wy, (float) days_f, PlodDataModule.SRODKOWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
+				((DataList)this[PLODY_KEY]).SetWykres (wy, days_f, PlodDataModule.SRODKOWA_PI_KEY, StringTables.PrintResourceManager.GetString("Print_Fetus"));
 				wy.Druk();
 				charts.Add(wy);
 			}
 			if (GetBool(RISK_WYKRES_KEY))
 			{
 				RiskWykres risk = new RiskWykres(0.5f, 0.25f);
-				string wiek_tyg = GetString(WIEK_CIAZOWY_KEY).ToString();
+				string wiek_tyg = GetString(WIEK_CIAZOWY_KEY);
 				if (!wiek_tyg.Equals(""))
 				{
 					wiek_tyg = wiek_tyg.Substring(0, wiek_tyg.IndexOf(" + "));
@@ -1030,9 +1030,6 @@ namespace Lormebex.Ciaza.Ciaza16
 				extraPointsPIP = aposPIP;
 				extraPointsPIS = aposPIS;
 				extraPointsFL = aposFL;
-				extraPointsPIP = aposPIP;
-				extraPointsPIL = aposPIL;
-				extraPointsPIS = aposPIS;
 				extraPointsShepard = aposSh;
 				extraPointsCampbell = aposCa;
 				extraPointsHadlock1 = aposHa1;

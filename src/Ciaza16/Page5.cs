@@ -634,11 +634,6 @@ namespace Lormebex.Ciaza.Ciaza16 {
 		private void RodzajChanged() {
 			Ciaza16Control parent = (Ciaza16Control)Util.GetParent(this, typeof(Ciaza16Control));
 
-			BadanieDataModule badanieData = (BadanieDataModule)data[MainDataModule.BADANIE_TAB_KEY];
-			DaneOsoboweDataModule osobaData = (DaneOsoboweDataModule)data[MainDataModule.DANE_OSOBOWE_KEY];
-
-			DateTime dataBadania = (DateTime)badanieData[BadanieDataModule.DATA_BADANIA_KEY];
-			DateTime om = (DateTime)data[CiazaDataModule.OM_KEY];
 			double tygodnie = parent.Page1.Weeks;
 
 			DataList Plody = (DataList)data[Ciaza16DataModule.PLODY_KEY];
@@ -656,7 +651,7 @@ namespace Lormebex.Ciaza.Ciaza16 {
 			if(rodzaj == 5)
 				name = PlodDataModule.MASA_HADLOCK3_KEY;
 
-			Plody.SetWykres(WykresWaga, (float)tygodnie, name, "Płód");
+			Plody.SetWykres(WykresWaga, tygodnie, name, "Płód");
 
 
 			WagaWykresControl.Wykres = WykresWaga;
