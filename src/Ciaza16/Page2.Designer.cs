@@ -30,7 +30,7 @@ public partial class Page2 {
       this.PraweRadio = new Lormebex.Common.ThreeStateRadio();
       this.CzynnoscSercaGroup = new System.Windows.Forms.GroupBox();
       this.WidocznaCzynnoscRadio = new System.Windows.Forms.RadioButton();
-      this.NiwidocznaCzynnoscRadio = new System.Windows.Forms.RadioButton();
+      this.NiewidocznaCzynnoscRadio = new System.Windows.Forms.RadioButton();
       this.label10 = new System.Windows.Forms.Label();
       this.ASP = new Lormebex.Common.NumericTextBox();
       this.label1 = new System.Windows.Forms.Label();
@@ -402,7 +402,7 @@ public partial class Page2 {
       // CzynnoscSercaGroup
       // 
       this.CzynnoscSercaGroup.Controls.Add(this.WidocznaCzynnoscRadio);
-      this.CzynnoscSercaGroup.Controls.Add(this.NiwidocznaCzynnoscRadio);
+      this.CzynnoscSercaGroup.Controls.Add(this.NiewidocznaCzynnoscRadio);
       this.CzynnoscSercaGroup.Controls.Add(this.label10);
       this.CzynnoscSercaGroup.Controls.Add(this.ASP);
       this.CzynnoscSercaGroup.Controls.Add(this.label1);
@@ -423,13 +423,13 @@ public partial class Page2 {
       this.WidocznaCzynnoscRadio.TabIndex = 0;
       this.WidocznaCzynnoscRadio.Text = "widoczna";
       // 
-      // NiwidocznaCzynnoscRadio
+      // NiewidocznaCzynnoscRadio
       // 
-      this.NiwidocznaCzynnoscRadio.Location = new System.Drawing.Point(96, 16);
-      this.NiwidocznaCzynnoscRadio.Name = "NiwidocznaCzynnoscRadio";
-      this.NiwidocznaCzynnoscRadio.Size = new System.Drawing.Size(96, 24);
-      this.NiwidocznaCzynnoscRadio.TabIndex = 1;
-      this.NiwidocznaCzynnoscRadio.Text = "niewidoczna";
+      this.NiewidocznaCzynnoscRadio.Location = new System.Drawing.Point(96, 16);
+      this.NiewidocznaCzynnoscRadio.Name = "NiewidocznaCzynnoscRadio";
+      this.NiewidocznaCzynnoscRadio.Size = new System.Drawing.Size(96, 24);
+      this.NiewidocznaCzynnoscRadio.TabIndex = 1;
+      this.NiewidocznaCzynnoscRadio.Text = "niewidoczna";
       // 
       // label10
       // 

@@ -11,7 +11,7 @@ public partial class Page2 : UserControl {
    public GroupBox CzynnoscSercaGroup;
    private Label label10;
    public NumericTextBox ASP;
-   public RadioButton NiwidocznaCzynnoscRadio;
+   public RadioButton NiewidocznaCzynnoscRadio;
    public RadioButton WidocznaCzynnoscRadio;
    public GroupBox RuchyPloduGroup;
    private Label label5;

@@ -195,7 +195,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		public Lormebex.CheckBoxMy SerceGuzSerca;
 		public Lormebex.CheckBoxMy SerceEktopiaCordis;
 		public System.Windows.Forms.TextBox serceHLHSPrzeplywText;
-		public System.Windows.Forms.TextBox SerceHeterotaksjaAspleniaTextIzomeryzmLewo;
+		public System.Windows.Forms.TextBox SerceHeterotaksjaPolispleniaTextIzomeryzmLewo;
 		public System.Windows.Forms.TextBox SerceHeterotaksjaAspleniaTextIzomeryzmPrawo;
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage1;
@@ -366,7 +366,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.oneStateCheckBox37 = new System.Windows.Forms.CheckBox();
 			this.SerceTAC = new Lormebex.CheckBoxMy();
 			this.SerceHeterotaksjaPanel = new System.Windows.Forms.Panel();
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo = new System.Windows.Forms.TextBox();
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo = new System.Windows.Forms.TextBox();
 			this.SerceHeterotaksjaAspleniaTextIzomeryzmPrawo = new System.Windows.Forms.TextBox();
 			this.SerceHeterotaksjaPolispleniaPanel = new System.Windows.Forms.Panel();
 			this.SerceHeterotaksjaPolispleniaBlokPanel = new System.Windows.Forms.Panel();
@@ -1666,7 +1666,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// 
 			// SerceHeterotaksjaPanel
 			// 
-			this.SerceHeterotaksjaPanel.Controls.Add(this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo);
+			this.SerceHeterotaksjaPanel.Controls.Add(this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo);
 			this.SerceHeterotaksjaPanel.Controls.Add(this.SerceHeterotaksjaAspleniaTextIzomeryzmPrawo);
 			this.SerceHeterotaksjaPanel.Controls.Add(this.SerceHeterotaksjaPolispleniaPanel);
 			this.SerceHeterotaksjaPanel.Controls.Add(this.SerceHeterotaksjaAspleniaPanel);
@@ -1680,15 +1680,15 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.SerceHeterotaksjaPanel.Size = new System.Drawing.Size(599, 176);
 			this.SerceHeterotaksjaPanel.TabIndex = 27;
 			// 
-			// SerceHeterotaksjaAspleniaTextIzomeryzmLewo
+			// SerceHeterotaksjaPolispleniaTextIzomeryzmLewo
 			// 
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Enabled = false;
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Location = new System.Drawing.Point(213, 50);
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.MaxLength = 1000;
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Name = "SerceHeterotaksjaAspleniaTextIzomeryzmLewo";
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Size = new System.Drawing.Size(202, 20);
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.TabIndex = 3;
-			this.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Text = "";
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Enabled = false;
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Location = new System.Drawing.Point(213, 50);
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.MaxLength = 1000;
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Name = "SerceHeterotaksjaPolispleniaTextIzomeryzmLewo";
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Size = new System.Drawing.Size(202, 20);
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.TabIndex = 3;
+			this.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Text = "";
 			// 
 			// SerceHeterotaksjaAspleniaTextIzomeryzmPrawo
 			// 
@@ -3221,7 +3221,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private void radioButton14_CheckedChanged(object sender, System.EventArgs e)
 		{
-			SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Enabled = SerceHeterotaksjaPolispleniaPanel.Enabled = radioButton14.Checked;
+			SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Enabled = SerceHeterotaksjaPolispleniaPanel.Enabled = radioButton14.Checked;
 		}
 
 		private void oneStateCheckBox46_CheckedChanged(object sender, System.EventArgs e)

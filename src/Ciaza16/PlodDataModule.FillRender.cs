@@ -168,7 +168,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			Radio(render, "wysięk w osierdziu", SERCE_WYSIEK_RADIO, SERCE_WYSIEK_TXT, WYSIEK);
 			Radio(render, "rytm", SERCE_RYTM_RADIO, SERCE_RYTM_TXT, M);
 			Radio(render, "obraz 4 jam", JAMA_KEY, JAMA_KOM, M);
-			Radio(render, "obraz 3 naczyń", TRZY_NACZ_KEY, TRZY_NACZ_NIEP_KY, M);
+			Radio(render, "obraz 3 naczyń", TRZY_NACZ_KEY, TRZY_NACZ_NIEP_KEY, M);
 			if ((serce & 1) != 0)
 				Radio(render, "odpływ z lewej komory (LVOT)", LVOT_KEY, LVOT_NIEP_KEY, M);
 			if ((serce & 2) != 0)

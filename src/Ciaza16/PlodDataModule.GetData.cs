@@ -169,7 +169,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 this[RVOT_KEY] = this.GetRadioData(page.RVOTPanel);
                 this[RVOT_NIEP_KEY] = page.NieprawidloweRVOT.Text;
                 this[TRZY_NACZ_KEY] = this.GetRadioData(page.TrzyNaczyniaPanel);
-                this[TRZY_NACZ_NIEP_KY] = page.NieprawidloweTrzyNaczynia.Text;
+                this[TRZY_NACZ_NIEP_KEY] = page.NieprawidloweTrzyNaczynia.Text;
                 this[OS_WART_KEY] = page.Os.DoubleValue;
                 this[OS_KEY] = this.GetRadioData(page.OsPanel);
                 this[OS_NIEP_KEY] = page.NieprawidlowaOs.Text;
@@ -231,7 +231,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 this[SERCE_HETEROTAKSJACHECKPOLISPLENIA_KEY] = this.GetCheckBoxData(page.SerceHeterotaksjaPolispleniaPanel);
                 this[SERCE_HETEROTAKSJATEXTASPLENIA_KEY] = page.SerceHeterotaksjaAspleniaText.Text;
                 this[SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEY] = page.SerceHeterotaksjaPolispleniaText.Text;
-                this[SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO] = page.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Text;
+                this[SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO] = page.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Text;
                 this[SERCE_HETEROTAKSJATEXTASPLENIA_KEYIZO] = page.SerceHeterotaksjaAspleniaTextIzomeryzmPrawo.Text;
                 this[SERCE_EKTOPIACORDIS_KEY] = this.GetCheckBoxMy(page.SerceEktopiaCordis);
                 this[SERCE_GUZ_KEY] = this.GetCheckBoxMy(page.SerceGuzSerca);

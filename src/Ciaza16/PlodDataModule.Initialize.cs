@@ -108,7 +108,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this[RVOT_KEY] = 1;
 			this[RVOT_NIEP_KEY] = "";
 			this[TRZY_NACZ_KEY] = 1;
-			this[TRZY_NACZ_NIEP_KY] = "";
+			this[TRZY_NACZ_NIEP_KEY] = "";
 			this[OS_WART_KEY] = 0.0;
 			this[OS_KEY] = 1;
 			this[OS_NIEP_KEY] = "";
@@ -316,12 +316,12 @@ namespace Lormebex.Ciaza.Ciaza16
 			this[TWARZOCZASZKA_ANOF_KEY] = "";
 			this[TWARZOCZASZKA_ROZCZEPPODNRADIO_KEY] = 1;
 			this[TWARZOCZASZKA_ROZSZCZEPWARGIRADIO_KEY] = 1;
-			this[KROGOSLUP_BANAN_KEY] = "";
-			this[KROGOSLUP_CYTRYNA_KEY] = "";
-			this[KROGOSLUP_INNE_KEY] = "";
-			this[KROGOSLUP_POTWORNIAK_KEY] = "";
-			this[KROGOSLUP_ROZSZCZEP_KEY] = "";
-			this[KROGOSLUP_POTWORNIAKRADIO_KEY] = 1;
+			this[KREGOSLUP_BANAN_KEY] = "";
+			this[KREGOSLUP_CYTRYNA_KEY] = "";
+			this[KREGOSLUP_INNE_KEY] = "";
+			this[KREGOSLUP_POTWORNIAK_KEY] = "";
+			this[KREGOSLUP_ROZSZCZEP_KEY] = "";
+			this[KREGOSLUP_POTWORNIAKRADIO_KEY] = 1;
 			this[PIERS_GRUCZOLAK_KEY] = "";
 			this[PIERS_PRZEPUKLINA_KEY] = "";
 			this[PIERS_HYDROTHORAX_KEY] = "";

@@ -99,7 +99,7 @@ namespace Lormebex.Ciaza.Ciaza16
         public static readonly string RVOT_KEY = "rvot";
         public static readonly string RVOT_NIEP_KEY = "rvot_niep";
         public static readonly string TRZY_NACZ_KEY = "trzy_nacz";
-        public static readonly string TRZY_NACZ_NIEP_KY = "trzy_nacz_niep";
+        public static readonly string TRZY_NACZ_NIEP_KEY = "trzy_nacz_niep";
         public static readonly string OS_WART_KEY = "os_wart_serca";
         public static readonly string OS_KEY = "os_serca";
         public static readonly string OS_NIEP_KEY = "os_niep";
@@ -311,12 +311,12 @@ namespace Lormebex.Ciaza.Ciaza16
         public static readonly string TWARZOCZASZKA_ROZSZCZEPWARGIRADIO_KEY = "twarz11";
         public static readonly string TWARZOCZASZKA_ROZCZEPPODNRADIO_KEY = "twarz12";
         //kregoslup
-        public static readonly string KROGOSLUP_ROZSZCZEP_KEY = "kregoslup1";
-        public static readonly string KROGOSLUP_POTWORNIAK_KEY = "kregoslup2";
-        public static readonly string KROGOSLUP_INNE_KEY = "kregoslup3";
-        public static readonly string KROGOSLUP_BANAN_KEY = "kregoslup4";
-        public static readonly string KROGOSLUP_CYTRYNA_KEY = "kregoslup5";
-        public static readonly string KROGOSLUP_POTWORNIAKRADIO_KEY = "kregoslup6";
+        public static readonly string KREGOSLUP_ROZSZCZEP_KEY = "kregoslup1";
+        public static readonly string KREGOSLUP_POTWORNIAK_KEY = "kregoslup2";
+        public static readonly string KREGOSLUP_INNE_KEY = "kregoslup3";
+        public static readonly string KREGOSLUP_BANAN_KEY = "kregoslup4";
+        public static readonly string KREGOSLUP_CYTRYNA_KEY = "kregoslup5";
+        public static readonly string KREGOSLUP_POTWORNIAKRADIO_KEY = "kregoslup6";
         //klatka piersiowa
         public static readonly string PIERS_GRUCZOLAK_KEY = "piers1";
         public static readonly string PIERS_PRZEPUKLINA_KEY = "piers2";

@@ -178,7 +178,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 this.SetRadioData(RVOT_KEY, page.RVOTPanel);
                 page.NieprawidloweRVOT.Text = this.GetString(RVOT_NIEP_KEY);
                 this.SetRadioData(TRZY_NACZ_KEY, page.TrzyNaczyniaPanel);
-                page.NieprawidloweTrzyNaczynia.Text = this.GetString(TRZY_NACZ_NIEP_KY);
+                page.NieprawidloweTrzyNaczynia.Text = this.GetString(TRZY_NACZ_NIEP_KEY);
 
                 this.SetNumeric(OS_WART_KEY, page.Os);
                 this.SetRadioData(OS_KEY, page.OsPanel);
@@ -258,7 +258,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 this.SetCheckBoxData(SERCE_HETEROTAKSJACHECKPOLISPLENIA_KEY, page.SerceHeterotaksjaPolispleniaPanel);
                 page.SerceHeterotaksjaAspleniaText.Text = this.GetString(SERCE_HETEROTAKSJATEXTASPLENIA_KEY);
                 page.SerceHeterotaksjaPolispleniaText.Text = this.GetString(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEY);
-                page.SerceHeterotaksjaAspleniaTextIzomeryzmLewo.Text = this.GetString(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO);
+                page.SerceHeterotaksjaPolispleniaTextIzomeryzmLewo.Text = this.GetString(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO);
                 page.SerceHeterotaksjaAspleniaTextIzomeryzmPrawo.Text = this.GetString(SERCE_HETEROTAKSJATEXTASPLENIA_KEYIZO);
 
                 this.SetCheckBoxMy(SERCE_EKTOPIACORDIS_KEY, page.SerceEktopiaCordis);
