@@ -172,7 +172,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				this[KOMENTARZ_KEY] = page4.Komentarz.Text;
 				this[ENABLED_DATA_KEY] = this.GetCheckBoxData(page4);
 				this.GetChildData(PLODY_KEY, page4.PrzeplywyPlodu, page4.PrzeplywyPlodu.PrzeplywySelector);
-				this[GLOWICATV_KEY] = this.GetRadioData(page4.DlugocSzyjkiGroup);
+				this[GLOWICATV_KEY] = this.GetRadioData(page4.DlugoscSzyjkiGroup);
 				this[UKM_KEY] = page4.UKM.Text;
 				this[RISK_WYKRES_KEY] = page4.WykresRiskPoronCheck.Checked;
 			}
@@ -242,7 +242,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				page4.SzerokoscKanalu.Text = GetDouble(SZEROKOSC_KEY).ToString(INV);
 				page4.KomentarzSzyjki.Text = GetString(KOMENTARZ_SZYJKI_KEY);
 				page4.Komentarz.Text = GetString(KOMENTARZ_KEY);
-				this.SetRadioData(GLOWICATV_KEY, page4.DlugocSzyjkiGroup);
+				this.SetRadioData(GLOWICATV_KEY, page4.DlugoscSzyjkiGroup);
 				this.SetCheckBoxData(ENABLED_DATA_KEY, page4);
 				this.SetChildData(PLODY_KEY, page4.PrzeplywyPlodu, page4.PrzeplywyPlodu.PrzeplywySelector);
 				page4.UKM.Text = GetString(UKM_KEY);

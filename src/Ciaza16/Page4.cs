@@ -22,7 +22,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		private System.Windows.Forms.Label label3;
 		public Lormebex.Common.NumericTextBox SzerokoscKanalu;
 		private System.Windows.Forms.Label label4;
-		public System.Windows.Forms.GroupBox DlugocSzyjkiGroup;
+		public System.Windows.Forms.GroupBox DlugoscSzyjkiGroup;
 		private System.Windows.Forms.RadioButton GlowicaTVRadio;
 		private System.Windows.Forms.RadioButton GlowicaTARadio;
 		private System.Windows.Forms.Label label5;
@@ -88,7 +88,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label3 = new System.Windows.Forms.Label();
 			this.SzerokoscKanalu = new Lormebex.Common.NumericTextBox();
 			this.label4 = new System.Windows.Forms.Label();
-			this.DlugocSzyjkiGroup = new System.Windows.Forms.GroupBox();
+			this.DlugoscSzyjkiGroup = new System.Windows.Forms.GroupBox();
 			this.GlowicaTVRadio = new System.Windows.Forms.RadioButton();
 			this.GlowicaTARadio = new System.Windows.Forms.RadioButton();
 			this.label5 = new System.Windows.Forms.Label();
@@ -103,7 +103,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label7 = new System.Windows.Forms.Label();
 			this.Komentarz = new System.Windows.Forms.TextBox();
 			this.SzyjkaGroup.SuspendLayout();
-			this.DlugocSzyjkiGroup.SuspendLayout();
+			this.DlugoscSzyjkiGroup.SuspendLayout();
 			this.PrzeplywyGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -124,7 +124,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.SzyjkaGroup.Controls.Add(this.label3);
 			this.SzyjkaGroup.Controls.Add(this.SzerokoscKanalu);
 			this.SzyjkaGroup.Controls.Add(this.label4);
-			this.SzyjkaGroup.Controls.Add(this.DlugocSzyjkiGroup);
+			this.SzyjkaGroup.Controls.Add(this.DlugoscSzyjkiGroup);
 			this.SzyjkaGroup.Controls.Add(this.label5);
 			this.SzyjkaGroup.Controls.Add(this.KomentarzSzyjki);
 			this.SzyjkaGroup.Controls.Add(this.WykresRiskPoronCheck);
@@ -187,16 +187,16 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label4.TabIndex = 5;
 			this.label4.Text = "mm";
 			// 
-			// DlugocSzyjkiGroup
+			// DlugoscSzyjkiGroup
 			// 
-			this.DlugocSzyjkiGroup.Controls.Add(this.GlowicaTVRadio);
-			this.DlugocSzyjkiGroup.Controls.Add(this.GlowicaTARadio);
-			this.DlugocSzyjkiGroup.Location = new System.Drawing.Point(320, 12);
-			this.DlugocSzyjkiGroup.Name = "DlugocSzyjkiGroup";
-			this.DlugocSzyjkiGroup.Size = new System.Drawing.Size(328, 56);
-			this.DlugocSzyjkiGroup.TabIndex = 6;
-			this.DlugocSzyjkiGroup.TabStop = false;
-			this.DlugocSzyjkiGroup.Text = "Badanie głowicą";
+			this.DlugoscSzyjkiGroup.Controls.Add(this.GlowicaTVRadio);
+			this.DlugoscSzyjkiGroup.Controls.Add(this.GlowicaTARadio);
+			this.DlugoscSzyjkiGroup.Location = new System.Drawing.Point(320, 12);
+			this.DlugoscSzyjkiGroup.Name = "DlugoscSzyjkiGroup";
+			this.DlugoscSzyjkiGroup.Size = new System.Drawing.Size(328, 56);
+			this.DlugoscSzyjkiGroup.TabIndex = 6;
+			this.DlugoscSzyjkiGroup.TabStop = false;
+			this.DlugoscSzyjkiGroup.Text = "Badanie głowicą";
 			// 
 			// GlowicaTVRadio
 			// 
@@ -323,7 +323,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.Size = new System.Drawing.Size(664, 800);
 			this.SzyjkaGroup.ResumeLayout(false);
 			this.SzyjkaGroup.PerformLayout();
-			this.DlugocSzyjkiGroup.ResumeLayout(false);
+			this.DlugoscSzyjkiGroup.ResumeLayout(false);
 			this.PrzeplywyGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -28,7 +28,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		private System.Windows.Forms.Label label4;
 		public Lormebex.Common.NumericTextBox IOD;
 		private System.Windows.Forms.Label label5;
-		public System.Windows.Forms.Panel IODPANEL;
+		public System.Windows.Forms.Panel IODPanel;
 		private System.Windows.Forms.Panel panel3;
 		public System.Windows.Forms.CheckBox checkBox3;
 		private System.Windows.Forms.TextBox textBox3;
@@ -48,7 +48,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		private System.Windows.Forms.Label label8;
 		public Lormebex.Common.NumericTextBox FT;
 		private System.Windows.Forms.Label label9;
-		public System.Windows.Forms.Panel FTPanle;
+		public System.Windows.Forms.Panel FTPanel;
 		private System.Windows.Forms.Panel panel7;
 		private System.Windows.Forms.CheckBox checkBox7;
 		private System.Windows.Forms.TextBox textBox7;
@@ -129,7 +129,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label4 = new System.Windows.Forms.Label();
 			this.IOD = new Lormebex.Common.NumericTextBox();
 			this.label5 = new System.Windows.Forms.Label();
-			this.IODPANEL = new System.Windows.Forms.Panel();
+			this.IODPanel = new System.Windows.Forms.Panel();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.checkBox3 = new System.Windows.Forms.CheckBox();
 			this.textBox3 = new System.Windows.Forms.TextBox();
@@ -149,7 +149,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label8 = new System.Windows.Forms.Label();
 			this.FT = new Lormebex.Common.NumericTextBox();
 			this.label9 = new System.Windows.Forms.Label();
-			this.FTPanle = new System.Windows.Forms.Panel();
+			this.FTPanel = new System.Windows.Forms.Panel();
 			this.panel7 = new System.Windows.Forms.Panel();
 			this.checkBox7 = new System.Windows.Forms.CheckBox();
 			this.textBox7 = new System.Windows.Forms.TextBox();
@@ -184,13 +184,13 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.OBDPanel.SuspendLayout();
 			this.panel1.SuspendLayout();
 			this.panel2.SuspendLayout();
-			this.IODPANEL.SuspendLayout();
+			this.IODPanel.SuspendLayout();
 			this.panel3.SuspendLayout();
 			this.panel4.SuspendLayout();
 			this.FIBPanel.SuspendLayout();
 			this.panel5.SuspendLayout();
 			this.panel6.SuspendLayout();
-			this.FTPanle.SuspendLayout();
+			this.FTPanel.SuspendLayout();
 			this.panel7.SuspendLayout();
 			this.TCPanel.SuspendLayout();
 			this.panel8.SuspendLayout();
@@ -213,7 +213,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.BiometriaGroup.Controls.Add(this.label4);
 			this.BiometriaGroup.Controls.Add(this.IOD);
 			this.BiometriaGroup.Controls.Add(this.label5);
-			this.BiometriaGroup.Controls.Add(this.IODPANEL);
+			this.BiometriaGroup.Controls.Add(this.IODPanel);
 			this.BiometriaGroup.Controls.Add(this.label6);
 			this.BiometriaGroup.Controls.Add(this.FIB);
 			this.BiometriaGroup.Controls.Add(this.label7);
@@ -221,7 +221,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.BiometriaGroup.Controls.Add(this.label8);
 			this.BiometriaGroup.Controls.Add(this.FT);
 			this.BiometriaGroup.Controls.Add(this.label9);
-			this.BiometriaGroup.Controls.Add(this.FTPanle);
+			this.BiometriaGroup.Controls.Add(this.FTPanel);
 			this.BiometriaGroup.Controls.Add(this.label10);
 			this.BiometriaGroup.Controls.Add(this.TC);
 			this.BiometriaGroup.Controls.Add(this.label11);
@@ -372,14 +372,14 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label5.TabIndex = 8;
 			this.label5.Text = "mm";
 			// 
-			// IODPANEL
+			// IODPanel
 			// 
-			this.IODPANEL.Controls.Add(this.panel3);
-			this.IODPANEL.Controls.Add(this.panel4);
-			this.IODPANEL.Location = new System.Drawing.Point(336, 110);
-			this.IODPANEL.Name = "IODPANEL";
-			this.IODPANEL.Size = new System.Drawing.Size(312, 48);
-			this.IODPANEL.TabIndex = 9;
+			this.IODPanel.Controls.Add(this.panel3);
+			this.IODPanel.Controls.Add(this.panel4);
+			this.IODPanel.Location = new System.Drawing.Point(336, 110);
+			this.IODPanel.Name = "IODPanel";
+			this.IODPanel.Size = new System.Drawing.Size(312, 48);
+			this.IODPanel.TabIndex = 9;
 			// 
 			// panel3
 			// 
@@ -542,13 +542,13 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label9.TabIndex = 16;
 			this.label9.Text = "mm";
 			// 
-			// FTPanle
+			// FTPanel
 			// 
-			this.FTPanle.Controls.Add(this.panel7);
-			this.FTPanle.Location = new System.Drawing.Point(336, 214);
-			this.FTPanle.Name = "FTPanle";
-			this.FTPanle.Size = new System.Drawing.Size(312, 24);
-			this.FTPanle.TabIndex = 17;
+			this.FTPanel.Controls.Add(this.panel7);
+			this.FTPanel.Location = new System.Drawing.Point(336, 214);
+			this.FTPanel.Name = "FTPanel";
+			this.FTPanel.Size = new System.Drawing.Size(312, 24);
+			this.FTPanel.TabIndex = 17;
 			// 
 			// panel7
 			// 
@@ -818,8 +818,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.panel1.PerformLayout();
 			this.panel2.ResumeLayout(false);
 			this.panel2.PerformLayout();
-			this.IODPANEL.ResumeLayout(false);
-			this.IODPANEL.PerformLayout();
+			this.IODPanel.ResumeLayout(false);
+			this.IODPanel.PerformLayout();
 			this.panel3.ResumeLayout(false);
 			this.panel3.PerformLayout();
 			this.panel4.ResumeLayout(false);
@@ -830,8 +830,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.panel5.PerformLayout();
 			this.panel6.ResumeLayout(false);
 			this.panel6.PerformLayout();
-			this.FTPanle.ResumeLayout(false);
-			this.FTPanle.PerformLayout();
+			this.FTPanel.ResumeLayout(false);
+			this.FTPanel.PerformLayout();
 			this.panel7.ResumeLayout(false);
 			this.panel7.PerformLayout();
 			this.TCPanel.ResumeLayout(false);

@@ -260,7 +260,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 this[PEPOWINA_SD_KEY] = page.PepowinaSD.DoubleValue;
                 this[SRODKOWA_PI_KEY] = page.SrodkowaPI.DoubleValue;
                 this[SRODKOWA_RI_KEY] = page.SrodkowaRI.DoubleValue;
-                this[SRODKOWA_SD_KEY] = page.SrodkowaDS.DoubleValue;
+                this[SRODKOWA_SD_KEY] = page.SrodkowaSD.DoubleValue;
                 this[CPP_KEY] = page.CPP.Text;
                 this[CPR_KEY] = page.CPR.Text;
 
@@ -291,8 +291,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
                 this[GA_OBD_CHECK] = this.GetCheckBoxPanelData(page.OBDPanel);
                 this[GA_FIB_CHECK] = this.GetCheckBoxPanelData(page.FIBPanel);
-                this[GA_IOD_CHECK] = this.GetCheckBoxPanelData(page.IODPANEL);
-                this[GA_FT_CHECK] = this.GetCheckBoxPanelData(page.FTPanle);
+                this[GA_IOD_CHECK] = this.GetCheckBoxPanelData(page.IODPanel);
+                this[GA_FT_CHECK] = this.GetCheckBoxPanelData(page.FTPanel);
 
                 this[FIB_KEY] = page.FIB.DoubleValue;
                 this[FT_KEY] = page.FT.DoubleValue;

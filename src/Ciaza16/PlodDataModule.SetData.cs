@@ -287,7 +287,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 page.PepowinaSD.Text = this.GetDouble(PEPOWINA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 page.SrodkowaPI.Text = this.GetDouble(SRODKOWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 page.SrodkowaRI.Text = this.GetDouble(SRODKOWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
-                page.SrodkowaDS.Text = this.GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                page.SrodkowaSD.Text = this.GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 page.CPP.Text = this.GetString(CPP_KEY);
                 page.CPR.Text = this.GetString(CPR_KEY);
 
@@ -316,8 +316,8 @@ namespace Lormebex.Ciaza.Ciaza16
 
                 this.SetCheckBoxDataPanel(GA_OBD_CHECK, Page.OBDPanel);
                 this.SetCheckBoxDataPanel(GA_FIB_CHECK, Page.FIBPanel);
-                this.SetCheckBoxDataPanel(GA_IOD_CHECK, Page.IODPANEL);
-                this.SetCheckBoxDataPanel(GA_FT_CHECK, Page.FTPanle);
+                this.SetCheckBoxDataPanel(GA_IOD_CHECK, Page.IODPanel);
+                this.SetCheckBoxDataPanel(GA_FT_CHECK, Page.FTPanel);
 
 
                 Page.FIB.Text = this.GetDouble(FIB_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);

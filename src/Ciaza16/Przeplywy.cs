@@ -25,7 +25,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		private System.Windows.Forms.Label label7;
 		public Lormebex.Common.NumericTextBox SrodkowaRI;
 		private System.Windows.Forms.Label label8;
-		public Lormebex.Common.NumericTextBox SrodkowaDS;
+		public Lormebex.Common.NumericTextBox SrodkowaSD;
 		private System.Windows.Forms.Label label9;
 		private System.Windows.Forms.Label label10;
 		public System.Windows.Forms.TextBox CPP;
@@ -111,7 +111,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label7 = new System.Windows.Forms.Label();
 			this.SrodkowaRI = new Lormebex.Common.NumericTextBox();
 			this.label8 = new System.Windows.Forms.Label();
-			this.SrodkowaDS = new Lormebex.Common.NumericTextBox();
+			this.SrodkowaSD = new Lormebex.Common.NumericTextBox();
 			this.label9 = new System.Windows.Forms.Label();
 			this.label10 = new System.Windows.Forms.Label();
 			this.CPP = new System.Windows.Forms.TextBox();
@@ -285,14 +285,14 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.label8.TabIndex = 13;
 			this.label8.Text = "S/D";
 			// 
-			// SrodkowaDS
+			// SrodkowaSD
 			// 
-			this.SrodkowaDS.AllowFloat = true;
-			this.SrodkowaDS.Location = new System.Drawing.Point(376, 50);
-			this.SrodkowaDS.Name = "SrodkowaDS";
-			this.SrodkowaDS.Size = new System.Drawing.Size(48, 20);
-			this.SrodkowaDS.TabIndex = 14;
-			this.SrodkowaDS.Text = "0";
+			this.SrodkowaSD.AllowFloat = true;
+			this.SrodkowaSD.Location = new System.Drawing.Point(376, 50);
+			this.SrodkowaSD.Name = "SrodkowaSD";
+			this.SrodkowaSD.Size = new System.Drawing.Size(48, 20);
+			this.SrodkowaSD.TabIndex = 14;
+			this.SrodkowaSD.Text = "0";
 			// 
 			// label9
 			// 
@@ -686,7 +686,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.Controls.Add(this.label7);
 			this.Controls.Add(this.SrodkowaRI);
 			this.Controls.Add(this.label8);
-			this.Controls.Add(this.SrodkowaDS);
+			this.Controls.Add(this.SrodkowaSD);
 			this.Controls.Add(this.label9);
 			this.Controls.Add(this.label10);
 			this.Controls.Add(this.CPP);
