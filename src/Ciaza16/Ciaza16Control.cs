@@ -243,6 +243,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				else
 				{
 					page4.WykresRiskPoronCheck.Text ="Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
+					page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
 			
 				}
 		

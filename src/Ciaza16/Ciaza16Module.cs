@@ -59,7 +59,7 @@ namespace Lormebex.Ciaza.Ciaza16
             {
                 if (p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
                 {
-                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBadania.Year - 1, omData2000.Month, omData2000.Day);
+                    p1.OstatniaMiesiaczka.Value = omData2000.AddYears(dataBadania.Year - 1 - 2000);
                     p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
                 }
             }
@@ -67,7 +67,7 @@ namespace Lormebex.Ciaza.Ciaza16
             {
                 if (p1.OstatniaMiesiaczka.Value.Year != dataBadania.Year - 1)
                 {
-                    p1.OstatniaMiesiaczka.Value = new DateTime(dataBadania.Year - 1, omData2000.Month, omData2000.Day);
+                    p1.OstatniaMiesiaczka.Value = omData2000.AddYears(dataBadania.Year - 1 - 2000);
                     p1.DataTransferu.Value = p1.OstatniaMiesiaczka.Value;
                 }
             }

@@ -29,6 +29,10 @@ namespace Lormebex.Tests
 				Assert.Equal("20 + 3", k.Page1.WiekCiazowy.Text);
 				Assert.Equal(20.43, k.Page1.Weeks, 2);
 				Assert.Equal(20.43, ((PointF)k.Page5.WykresBPD.Points[0]).X, 2);
+				Assert.StartsWith("Ryzyko poronienia", k.Page4.WykresRISK.Tytul);
+
+				k.Page1.OstatniaMiesiaczka.Value = Badanie.AddDays(-(24 * 7));
+				Assert.StartsWith("Ryzyko porodu przedwczesnego", k.Page4.WykresRISK.Tytul);
 			}
 		}
 
@@ -84,6 +88,12 @@ namespace Lormebex.Tests
 				okno.Module.SetProperty("om", om);
 				Assert.Equal(2, p.CiazaNumer.Value);
 				Assert.Equal(DateTime.Today.AddDays(-100), p.OstatniaMiesiaczka.Value.Date);
+
+				// bez wcześniejszych badań rok miesiączki podpowiada data badania; 29 lutego w roku nieprzestępnym to 28
+				p.Opis.DataBadania.Value = Badanie;
+				p.OstatniaMiesiaczka.Value = new DateTime(2020, 2, 29);
+				okno.Module.SetProperty("om", new Hashtable());
+				Assert.Equal(new DateTime(2023, 2, 28), p.OstatniaMiesiaczka.Value);
 			}
 		}
 
