@@ -101,6 +101,11 @@ namespace Lormebex
 				podglad.Controls.Add(obraz);
 			}
 			podglad.ShowDialog(this);
+			foreach (PictureBox obraz in podglad.Controls)
+			{
+				obraz.Image.Dispose();
+			}
+			podglad.Dispose();
 		}
 
 		/// <summary>Dane, które program główny trzyma poza modułem: data badania (Page1) i podsumowanie (PageSuma).</summary>
