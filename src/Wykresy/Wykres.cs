@@ -93,6 +93,7 @@ namespace Lormebex.Wykresy
 		/// <summary>Wygląd na ekran (rozmiar w pikselach).</summary>
 		public void Okno()
 		{
+			czcionka?.Dispose();
 			czcionka = new Font(FontFamily.GenericSansSerif, Math.Max(8f, Math.Min(szerokosc, wysokosc) / 20f), GraphicsUnit.Pixel);
 			grubosc = 1f;
 			promien = 3f;
@@ -101,6 +102,7 @@ namespace Lormebex.Wykresy
 		/// <summary>Wygląd do wydruku (jednostki strony: 1/100 cala).</summary>
 		public void Druk()
 		{
+			czcionka?.Dispose();
 			czcionka = new Font(FontFamily.GenericSansSerif, 6f, GraphicsUnit.Point);
 			grubosc = 0.7f;
 			promien = 2.5f;
@@ -173,6 +175,8 @@ namespace Lormebex.Wykresy
 				area.Bottom - wys - 3 * grubosc);
 			if (pole.Width <= 0 || pole.Height <= 0)
 			{
+				pogrubiona.Dispose();
+				srodek.Dispose();
 				return;
 			}
 			float skalaX = pole.Width / (maxX - minX);
